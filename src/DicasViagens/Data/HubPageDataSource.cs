@@ -141,8 +141,8 @@ namespace DicasViagens.Data
             var group2 = new Categoria("Group-2",
                     "Categories 2",
                     "Group Subtitle: 2",
-                    "Group Description: Lorem ipsum dolor sit amet, consectetur adipiscing elit. Vivamus tempor scelerisque lorem in vehicula. Aliquam tincidunt, lacus ut sagittis tristique, turpis massa volutpat augue, eu rutrum ligula ante a ante",
-                     "Assets/Categoria/Categoria1.jpg"
+                     "Assets/Categoria/Categoria1.jpg",
+                    "Group Description: Lorem ipsum dolor sit amet, consectetur adipiscing elit. Vivamus tempor scelerisque lorem in vehicula. Aliquam tincidunt, lacus ut sagittis tristique, turpis massa volutpat augue, eu rutrum ligula ante a ante"
                     );
              group2.Items.Add(new Item("Cat2-1",
                                         "Item 1",
@@ -174,7 +174,7 @@ namespace DicasViagens.Data
                     "Group-2",
                     "Normal",
                     23, 27));
-            group2.Items.Add(new Item("Cat1-4",
+            group2.Items.Add(new Item("Cat2-4",
                     "Item 4",
 
                     ITEM_CONTENT,

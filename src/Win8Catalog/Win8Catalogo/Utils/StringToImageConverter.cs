@@ -15,7 +15,7 @@ namespace Win8Catalog.Win8Catalogo.Utils
 
         public object ConvertBack(object value, Type targetType, object parameter, string language)
         {
-            return ((BitmapImage)value).UriSource.MakeRelativeUri(_baseUri).ToString();
+            return _baseUri.MakeRelativeUri(((BitmapImage)value).UriSource).ToString();
         }
     }
 }

@@ -1,4 +1,3 @@
-using Win8Catalog.Win8Catalogo.Logic;
 using Win8Catalog.Win8Catalogo.Model;
 using System.Collections.ObjectModel;
 

@@ -1,0 +1,8 @@
+using DicasViagens.Common;
+
+namespace DicasViagens
+{
+    public sealed class ItemPage : LayoutAwarePage
+    {
+    }
+}

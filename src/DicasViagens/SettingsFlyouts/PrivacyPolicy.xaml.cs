@@ -1,0 +1,8 @@
+using DicasViagens.Common;
+
+namespace DicasViagens.SettingsFlyouts
+{
+    public sealed class PrivacyPolicy : LayoutAwarePage
+    {
+    }
+}
