@@ -44,6 +44,8 @@ namespace DicasViagens.VariableTemplate
                         return NormalTemplate;
                     else if ((item as Item).Template.Equals("Vertical"))
                         return VerticalTemplate;
+                    else if ((item as Item).Template.Equals("Wide"))
+                        return WideTemplate;
                     else if ((item as Item).Template.Equals("Detail"))
                         return DetailTemplate;
                     else if ((item as Item).Template.Equals("SmallNormal"))
