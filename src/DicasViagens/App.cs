@@ -37,6 +37,15 @@ namespace DicasViagens
         }
 
         /// <summary>
+        /// A search through the Search charm opens its results, whether the app was running or not.
+        /// </summary>
+        protected override void OnSearchActivated(SearchActivatedEventArgs args)
+        {
+            this.RootFrame().Navigate(typeof(ResultadoBusca), args.QueryText);
+            Window.Current.Activate();
+        }
+
+        /// <summary>
         /// The window's Frame, put there on the first activation.
         /// </summary>
         private Frame RootFrame()
