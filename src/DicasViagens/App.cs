@@ -1,9 +1,12 @@
 using System;
 using Windows.ApplicationModel.Activation;
+using Windows.UI.ApplicationSettings;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Markup;
 using Dicas_de_viagens.Dicas_de_viagens_XamlTypeInfo;
+using DicasViagens.SettingsFlyouts;
 
 namespace DicasViagens
 {
@@ -46,7 +49,8 @@ namespace DicasViagens
         }
 
         /// <summary>
-        /// The window's Frame, put there on the first activation.
+        /// The window's Frame, put there on the first activation, when the app also joins the
+        /// Settings charm.
         /// </summary>
         private Frame RootFrame()
         {
@@ -55,8 +59,28 @@ namespace DicasViagens
             {
                 rootFrame = new Frame();
                 Window.Current.Content = rootFrame;
+                SettingsPane.GetForCurrentView().CommandsRequested += this.OnCommandsRequested;
             }
             return rootFrame;
+        }
+
+        private void OnCommandsRequested(SettingsPane sender, SettingsPaneCommandsRequestedEventArgs args)
+        {
+            args.Request.ApplicationCommands.Add(new SettingsCommand("AboutUs", "About Us", command => ShowFlyout(new AboutUs())));
+            args.Request.ApplicationCommands.Add(new SettingsCommand("ContactUs", "Contact Us", command => ShowFlyout(new ContactUs())));
+            args.Request.ApplicationCommands.Add(new SettingsCommand("PrivacyPolicy", "Privacy Policy", command => ShowFlyout(new PrivacyPolicy())));
+        }
+
+        /// <summary>
+        /// Shows a settings page in a light-dismiss popup, 346 wide, along the window's right edge.
+        /// </summary>
+        private static void ShowFlyout(Page page)
+        {
+            var bounds = Window.Current.Bounds;
+            page.Width = 346;
+            page.Height = bounds.Height;
+            var popup = new Popup { Child = page, IsLightDismissEnabled = true, HorizontalOffset = bounds.Width - 346 };
+            popup.IsOpen = true;
         }
     }
 }
