@@ -1,11 +1,14 @@
 using System;
 using Windows.ApplicationModel.Activation;
 using Windows.UI.ApplicationSettings;
+using Windows.UI.Notifications;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Markup;
 using Dicas_de_viagens.Dicas_de_viagens_XamlTypeInfo;
+using DicasViagens.Data;
+using DicasViagens.EnableLiveTile.NotificationsExtensions.TileContent;
 using DicasViagens.SettingsFlyouts;
 
 namespace DicasViagens
@@ -37,6 +40,7 @@ namespace DicasViagens
             var rootFrame = this.RootFrame();
             if (rootFrame.Content == null) rootFrame.Navigate(typeof(HomePage));
             Window.Current.Activate();
+            UpdateTile();
         }
 
         /// <summary>
@@ -69,6 +73,25 @@ namespace DicasViagens
             args.Request.ApplicationCommands.Add(new SettingsCommand("AboutUs", "About Us", command => ShowFlyout(new AboutUs())));
             args.Request.ApplicationCommands.Add(new SettingsCommand("ContactUs", "Contact Us", command => ShowFlyout(new ContactUs())));
             args.Request.ApplicationCommands.Add(new SettingsCommand("PrivacyPolicy", "Privacy Policy", command => ShowFlyout(new PrivacyPolicy())));
+        }
+
+        /// <summary>
+        /// Sends the featured items to the app's tile, which cycles through them.
+        /// </summary>
+        private static void UpdateTile()
+        {
+            var updater = TileUpdateManager.CreateTileUpdaterForApplication();
+            updater.EnableNotificationQueue(true);
+            foreach (var item in HubPageDataSource.Items())
+            {
+                var tile = new TileSquarePeekImageAndText01();
+                tile.Image.Src = item.Imagem;
+                tile.Image.Alt = item.Titulo;
+                tile.TextHeading.Text = item.Titulo;
+                tile.TextBody1.Text = item.Subtitulo;
+                tile.TextBody2.Text = item.Preco;
+                updater.Update(tile.CreateNotification());
+            }
         }
 
         /// <summary>
