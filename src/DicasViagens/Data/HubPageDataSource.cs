@@ -161,7 +161,7 @@ namespace DicasViagens.Data
                     "Assets/Items/Categoria1/Item2.jpg",
                     "Subtitulo item 2",
                     "http://www.wikipedia/FernandoDeNoronha",
-                    "Group-1",
+                    "Group-2",
                     "Normal",
                     23, 27));
             group2.Items.Add(new Item("Cat2-3",

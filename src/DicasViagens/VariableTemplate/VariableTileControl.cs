@@ -25,8 +25,8 @@ namespace DicasViagens.VariableTemplate
                 Item tile = item as Item;
                 element.SetValue(VariableSizedWrapGrid.ColumnSpanProperty, tile.ColSpan);
                 element.SetValue(VariableSizedWrapGrid.RowSpanProperty, tile.RowSpan);
-                base.PrepareContainerForItemOverride(element, item);
             }
+            base.PrepareContainerForItemOverride(element, item);
         }
     }
 }
