@@ -102,7 +102,7 @@ namespace DicasViagens
             var bounds = Window.Current.Bounds;
             page.Width = 346;
             page.Height = bounds.Height;
-            var popup = new Popup { Child = page, IsLightDismissEnabled = true, HorizontalOffset = bounds.Width - 346 };
+            var popup = new Popup { Child = page, IsLightDismissEnabled = true, HorizontalOffset = bounds.Width - page.Width };
             popup.IsOpen = true;
         }
     }
